@@ -40,6 +40,7 @@ namespace Robin.Modules.MyFirtRobin.Actions
                 // This is a fixed 500 ms pause that does not check whether the window actually
                 // appeared before the step ends.
                 Thread.Sleep(500);  // Wait short period of time for application to open window
+                process?.Dispose();
             }
             catch (Exception)
             {
